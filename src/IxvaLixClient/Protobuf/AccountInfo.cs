@@ -1,0 +1,10 @@
+namespace PBMessage
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"AccountInfo")]
+  public class AccountInfo : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}
