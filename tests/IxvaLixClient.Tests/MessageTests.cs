@@ -7,20 +7,16 @@ using Xunit;
 
 public class MessageTests
 {
-  static string Hex<T>(T message)
+  static byte[] Bytes<T>(T message)
   {
     var stream = new MemoryStream();
     Serializer.Serialize(stream, message);
-    return BitConverter.ToString(stream.ToArray());
+    return stream.ToArray();
   }
 
-  static T Back<T>(T message)
-  {
-    var stream = new MemoryStream();
-    Serializer.Serialize(stream, message);
-    stream.Position = 0;
-    return Serializer.Deserialize<T>(stream);
-  }
+  static string Hex<T>(T message) => BitConverter.ToString(Bytes(message));
+
+  static T Back<T>(T message) => Serializer.Deserialize<T>(new MemoryStream(Bytes(message)));
 
   [Fact]
   public void RT23005_WritesBothRecordsAndKeepsUnknownFields()
